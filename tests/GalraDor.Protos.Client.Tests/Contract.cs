@@ -8,7 +8,7 @@ namespace GalraDor.Protos.Client.Tests;
 /// <summary>What a caller of the library does with a message or a service descriptor, asserted.</summary>
 static class Contract
 {
-    static readonly JsonFormatter Json = new(JsonFormatter.Settings.Default.WithPreserveProtoFieldNames(true));
+    public static readonly JsonFormatter Json = new(JsonFormatter.Settings.Default.WithPreserveProtoFieldNames(true));
 
     /// <summary>The message encodes to the wire and decodes back equal, formats to JSON and parses back equal; returns the JSON.</summary>
     public static string RoundTrips<T>(T message) where T : IMessage<T>, new()

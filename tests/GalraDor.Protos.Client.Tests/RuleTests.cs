@@ -10,7 +10,7 @@ namespace GalraDor.Protos.Client.Tests;
 /// <summary>The rules that the jobs rest on.</summary>
 public class RuleTests
 {
-    static readonly JsonFormatter Json = new(JsonFormatter.Settings.Default.WithPreserveProtoFieldNames(true));
+    static readonly JsonFormatter Json = Contract.Json;
 
     static SubscriptionsDetailsDtoV0102 ViaWire(SubscriptionsDetailsDtoV0102 m) => SubscriptionsDetailsDtoV0102.Parser.ParseFrom(m.ToByteArray());
 
