@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 
 namespace App.Grpc.Protobuf.GalraDorsInfo.v0102 {
 
-	/// <summary>Holder for reflection information generated from api/galradorsinfo/v0102/installation-v0102.proto</summary>
+	/// <summary>Holder for reflection information generated from api/sanedmodulesinfo/v0102/installation-v0102.proto</summary>
 	public static partial class InstallationV0102Reflection {
 		#region Descriptor
 

@@ -5,10 +5,10 @@ using grpc = global::Grpc.Core;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.GalraDorsInfo.v0102 {
-  /// <summary>File מציג את תכולת הקובץ plans-v0102.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedmodulesinfo/v0102/plans-v0102.proto</summary>
   public static class PlansV0102Reflection {
     #region Descriptor
-    /// <summary>File descriptor for api/galradorsinfo/v0102/plans-v0102.proto</summary>
+    /// <summary>File descriptor for api/sanedmodulesinfo/v0102/plans-v0102.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

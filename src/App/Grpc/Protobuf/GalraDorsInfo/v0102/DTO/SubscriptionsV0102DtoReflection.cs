@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.GalraDorsInfo.v0102.DTO {
 
-  /// <summary>Holder for reflection information generated from api/galradorsinfo/v0102/subscriptions-v0102-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedmodulesinfo/v0102/subscriptions-v0102-dto.proto</summary>
   public static partial class SubscriptionsV0102DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/galradorsinfo/v0102/subscriptions-v0102-dto.proto</summary>
+    /// <summary>File descriptor for api/sanedmodulesinfo/v0102/subscriptions-v0102-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
