@@ -5,8 +5,8 @@ using Xunit;
 
 namespace GalraDor.Protos.Client.Tests;
 
-/// <summary>One test a job: its messages cross the wire and JSON, and its service resolves to them.</summary>
-public class JobTests
+/// <summary>One test an area of the contract: its messages cross the wire and JSON, and its service resolves to them.</summary>
+public class AreaTests
 {
     static CommonPageInfoResDto Page(int total) => new() { PageNumber = 1, PageSize = 10, TotalCount = total };
 

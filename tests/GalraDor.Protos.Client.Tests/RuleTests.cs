@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GalraDor.Protos.Client.Tests;
 
-/// <summary>The rules that the jobs rest on.</summary>
+/// <summary>The rules that the messages of every area rest on.</summary>
 public class RuleTests
 {
     static readonly JsonFormatter Json = Contract.Json;
